@@ -1,0 +1,321 @@
+// A stand-in for the test-management server, not the server itself: the real one can't be had here.
+// It answers every operation of ISoapService over SOAP 1.1 from what it has been sent and holds in
+// memory, so that the client's code can run; it is also a licence server that refuses every call.
+// Started as `mono SoapServer.exe <url>`, it listens at that address until it is stopped.
+namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
+    
+    public class SoapServiceStandIn {
+        
+        private const string ContractNamespace = "http://tempuri.org/";
+        
+        private const string EnvelopeNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
+        
+        private static readonly string[] StoreWords = new string[] { "Create", "Add", "Save", "Record", "Update" };
+        
+        private static readonly string[] DropWords = new string[] { "Delete", "Remove" };
+        
+        private static readonly string[] FindWords = new string[] { "Retrieve", "Get", "Search", "Open", "Count" };
+        
+        private readonly System.Net.HttpListener listener = new System.Net.HttpListener();
+        
+        private readonly string url;
+        
+        private readonly System.Collections.Generic.List<object> kept = new System.Collections.Generic.List<object>();
+        
+        private readonly System.Collections.Generic.Dictionary<object, byte[]> files = new System.Collections.Generic.Dictionary<object, byte[]>();
+        
+        private long lastId;
+        
+        public SoapServiceStandIn(string url) {
+            this.url = url;
+            this.listener.Prefixes.Add(url);
+        }
+        
+        public static void Main(string[] args) {
+            new SoapServiceStandIn(args[0]).Start();
+            System.Console.WriteLine("Server stand-in listening at " + args[0]);
+            System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+        }
+        
+        public void Start() {
+            this.listener.Start();
+            new System.Threading.Thread(this.Serve) { IsBackground = true }.Start();
+        }
+        
+        public void Stop() {
+            this.listener.Close();
+        }
+        
+        // Puts in what a real server would already hold.
+        public void Hold(params object[] items) {
+            foreach (object item in items) {
+                this.Keep(item);
+            }
+        }
+        
+        private void Serve() {
+            while (true) {
+                System.Net.HttpListenerContext context;
+                try {
+                    context = this.listener.GetContext();
+                }
+                catch (System.Exception) {
+                    return;
+                }
+                this.Answer(context);
+            }
+        }
+        
+        private void Answer(System.Net.HttpListenerContext context) {
+            string action = context.Request.Headers["SOAPAction"].Trim('"');
+            System.Reflection.MethodInfo operation = typeof(ISoapService).GetMethod(action.Substring(action.LastIndexOf('/') + 1));
+            System.Reflection.ParameterInfo[] parameters = operation.GetParameters();
+            object[] args = new object[parameters.Length];
+            System.Xml.XmlReader reader = System.Xml.XmlReader.Create(context.Request.InputStream);
+            reader.ReadToFollowing(operation.Name, ContractNamespace);
+            if (!reader.IsEmptyElement) {
+                reader.ReadStartElement();
+                while (reader.MoveToContent() == System.Xml.XmlNodeType.Element) {
+                    int i = System.Array.FindIndex(parameters, p => p.Name == reader.LocalName);
+                    args[i] = new System.Runtime.Serialization.DataContractSerializer(parameters[i].ParameterType, reader.LocalName, ContractNamespace).ReadObject(reader);
+                }
+            }
+            object result = null;
+            string fault = null;
+            try {
+                result = this.Call(operation, parameters, args);
+            }
+            catch (System.Exception e) {
+                fault = e.Message;
+            }
+            System.IO.MemoryStream body = new System.IO.MemoryStream();
+            using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(body, new System.Xml.XmlWriterSettings { Encoding = new System.Text.UTF8Encoding(false) })) {
+                writer.WriteStartElement("s", "Envelope", EnvelopeNamespace);
+                writer.WriteStartElement("s", "Body", EnvelopeNamespace);
+                if (fault != null) {
+                    writer.WriteStartElement("s", "Fault", EnvelopeNamespace);
+                    writer.WriteElementString("faultcode", "s:Client");
+                    writer.WriteElementString("faultstring", fault);
+                }
+                else {
+                    writer.WriteStartElement(operation.Name + "Response", ContractNamespace);
+                    if (operation.ReturnType != typeof(void)) {
+                        new System.Runtime.Serialization.DataContractSerializer(operation.ReturnType, operation.Name + "Result", ContractNamespace).WriteObject(writer, result);
+                    }
+                }
+                writer.WriteEndDocument();
+            }
+            context.Response.StatusCode = fault == null ? 200 : 500;
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.Close(body.ToArray(), false);
+        }
+        
+        private object Call(System.Reflection.MethodInfo operation, System.Reflection.ParameterInfo[] parameters, object[] args) {
+            string family = operation.Name.Substring(0, operation.Name.IndexOf('_'));
+            string word = operation.Name.Substring(family.Length + 1);
+            System.Type reply = operation.ReturnType;
+            System.Type item = reply.IsArray ? reply.GetElementType() : reply;
+            if (family == "FloatingLicense") {
+                throw new System.InvalidOperationException("The licence server refuses this call.");
+            }
+            RemoteCredentials credentials = (RemoteCredentials)System.Array.Find(args, a => a is RemoteCredentials);
+            if (word.StartsWith("Authenticate")) {
+                credentials = (RemoteCredentials)Fill(new RemoteCredentials(), parameters, args);
+            }
+            bool signed = word.StartsWith("Authenticate") || System.Array.Exists(parameters, p => p.ParameterType == typeof(RemoteCredentials));
+            if (signed && (credentials == null || string.IsNullOrEmpty(credentials.UserName))) {
+                throw new System.InvalidOperationException("The credentials name no user.");
+            }
+            switch (operation.Name) {
+                case "Connection_Authenticate1":
+                case "Connection_Authenticate2":
+                    return credentials;
+                case "System_GetProductName":
+                    return "Test-management server stand-in";
+                case "System_GetProductVersion":
+                    return new RemoteVersion { Version = typeof(SoapServiceStandIn).Assembly.GetName().Version.ToString() };
+                case "System_GetServerDateTime":
+                    return System.DateTime.Now;
+                case "System_GetWebServerUrl":
+                    return this.url;
+            }
+            string verb;
+            if ((verb = System.Array.Find(StoreWords, word.StartsWith)) != null) {
+                System.Collections.Generic.List<object> sent = Sent(parameters, args);
+                byte[] data = (byte[])System.Array.Find(args, a => a is byte[]);
+                foreach (object one in sent) {
+                    this.Keep(one);
+                    if (data != null) {
+                        this.files[one] = data;
+                    }
+                }
+                if ((reply == typeof(int) || reply == typeof(long)) && sent.Count > 0 && OwnId(sent[0].GetType()) != null) {
+                    return System.Convert.ChangeType(OwnId(sent[0].GetType()).GetValue(sent[0]), reply);
+                }
+                return Reply(reply, sent.FindAll(item.IsInstanceOfType), false);
+            }
+            if ((verb = System.Array.Find(DropWords, word.StartsWith)) != null) {
+                System.Collections.Generic.List<object> sent = Sent(parameters, args);
+                System.Collections.Generic.List<System.Type> kinds = Kinds(family, word.Substring(verb.Length));
+                this.kept.RemoveAll(o => sent.Count > 0 ? sent.Exists(s => Same(o, s)) : kinds.Contains(o.GetType()) && Matches(o, parameters, args, null, true));
+                return Reply(reply, new System.Collections.Generic.List<object>(), false);
+            }
+            if ((verb = System.Array.Find(FindWords, word.StartsWith)) != null) {
+                System.Nullable<int> id = word.Contains("ById") ? LastInt(parameters, args, null) : null;
+                if (verb == "Open") {
+                    foreach (System.Collections.Generic.KeyValuePair<object, byte[]> file in this.files) {
+                        if (this.kept.Contains(file.Key) && Matches(file.Key, parameters, args, LastInt(parameters, args, null), false)) {
+                            return file.Value;
+                        }
+                    }
+                    throw new System.InvalidOperationException("The server holds no such file.");
+                }
+                System.Collections.Generic.List<System.Type> kinds = verb == "Count" ? Kinds(family, word.Substring(verb.Length)) : new System.Collections.Generic.List<System.Type> { item };
+                System.Collections.Generic.List<object> found = this.kept.FindAll(o => kinds.Contains(o.GetType()) && Matches(o, parameters, args, id, false));
+                if (verb == "Count") {
+                    return System.Convert.ChangeType(found.Count, reply);
+                }
+                return Reply(reply, found, IsContract(item));
+            }
+            return Reply(reply, new System.Collections.Generic.List<object>(), false);
+        }
+        
+        private void Keep(object one) {
+            System.Reflection.PropertyInfo id = OwnId(one.GetType());
+            if (id != null) {
+                if (id.GetValue(one) == null) {
+                    id.SetValue(one, System.Convert.ChangeType(++this.lastId, System.Nullable.GetUnderlyingType(id.PropertyType)));
+                }
+                this.lastId = System.Math.Max(this.lastId, System.Convert.ToInt64(id.GetValue(one)));
+            }
+            this.kept.RemoveAll(o => Same(o, one));
+            this.kept.Add(one);
+        }
+        
+        // The data contracts that a call sends (each item of an array), their members named like its arguments filled where unset.
+        private static System.Collections.Generic.List<object> Sent(System.Reflection.ParameterInfo[] parameters, object[] args) {
+            System.Collections.Generic.List<object> sent = new System.Collections.Generic.List<object>();
+            foreach (object arg in args) {
+                System.Collections.IEnumerable items = arg is System.Array ? (System.Collections.IEnumerable)arg : new object[] { arg };
+                foreach (object one in items) {
+                    if (one != null && IsContract(one.GetType()) && !(one is RemoteCredentials)) {
+                        sent.Add(Fill(one, parameters, args));
+                    }
+                }
+            }
+            return sent;
+        }
+        
+        private static object Fill(object one, System.Reflection.ParameterInfo[] parameters, object[] args) {
+            for (int i = 0; i < parameters.Length; i++) {
+                System.Reflection.PropertyInfo member = Member(one.GetType(), parameters[i].Name);
+                if ((args[i] is int || args[i] is string) && member != null && member.CanWrite && System.Array.IndexOf(new object[] { null, 0, "" }, member.GetValue(one)) >= 0
+                        && (System.Nullable.GetUnderlyingType(member.PropertyType) ?? member.PropertyType) == args[i].GetType()) {
+                    member.SetValue(one, args[i]);
+                }
+            }
+            return one;
+        }
+        
+        // Whether the kept object's members equal the call's arguments of the same name, and its own id the given one.
+        // To drop, one argument at least must name a member; where none names the own id, the last that names no member gives it.
+        private static bool Matches(object one, System.Reflection.ParameterInfo[] parameters, object[] args, System.Nullable<int> id, bool drop) {
+            System.Reflection.PropertyInfo ownId = OwnId(one.GetType());
+            bool named = false;
+            bool ownNamed = false;
+            for (int i = 0; i < parameters.Length; i++) {
+                System.Reflection.PropertyInfo member = Member(one.GetType(), parameters[i].Name);
+                if ((args[i] is int || args[i] is string) && member != null) {
+                    if (!object.Equals(member.GetValue(one), args[i])) {
+                        return false;
+                    }
+                    named = true;
+                    ownNamed |= member == ownId;
+                }
+            }
+            if (drop && !ownNamed && ownId != null) {
+                id = LastInt(parameters, args, one.GetType());
+            }
+            if (id != null) {
+                return ownId != null && System.Convert.ToInt64(ownId.GetValue(one) ?? -1L) == id.Value;
+            }
+            return named || !drop;
+        }
+        
+        // The last int argument; given a type, the last that names none of its members.
+        private static System.Nullable<int> LastInt(System.Reflection.ParameterInfo[] parameters, object[] args, System.Type type) {
+            for (int i = parameters.Length - 1; i >= 0; i--) {
+                if (args[i] is int && (type == null || Member(type, parameters[i].Name) == null)) {
+                    return (int)args[i];
+                }
+            }
+            return null;
+        }
+        
+        // The kinds of data contract that a call names: by its family alone, or by what the family's Create or Add call of the same noun gives.
+        private static System.Collections.Generic.List<System.Type> Kinds(string family, string noun) {
+            System.Collections.Generic.List<System.Type> kinds = new System.Collections.Generic.List<System.Type>();
+            foreach (System.Type type in typeof(RemoteCredentials).Assembly.GetTypes()) {
+                if (IsContract(type) && noun.Length == 0 && (type.Name.EndsWith(family) || (type.Name + "s").EndsWith(family))) {
+                    kinds.Add(type);
+                }
+            }
+            foreach (string verb in new string[] { "Create", "Add" }) {
+                System.Reflection.MethodInfo sibling = typeof(ISoapService).GetMethod(family + "_" + verb + noun);
+                if (noun.Length > 0 && sibling != null) {
+                    kinds.Add(sibling.ReturnType.IsArray ? sibling.ReturnType.GetElementType() : sibling.ReturnType);
+                }
+            }
+            return kinds;
+        }
+        
+        private static object Reply(System.Type reply, System.Collections.Generic.List<object> found, bool single) {
+            if (reply.IsArray) {
+                System.Array array = System.Array.CreateInstance(reply.GetElementType(), found.Count);
+                ((System.Collections.ICollection)found).CopyTo(array, 0);
+                return array;
+            }
+            if (found.Count > 0) {
+                return found[0];
+            }
+            if (single) {
+                throw new System.InvalidOperationException("The server holds no such " + reply.Name + ".");
+            }
+            if (reply == typeof(string)) {
+                return "";
+            }
+            return reply.IsValueType && reply != typeof(void) ? System.Activator.CreateInstance(reply) : null;
+        }
+        
+        private static bool Same(object kept, object one) {
+            if (kept.GetType() != one.GetType()) {
+                return false;
+            }
+            System.Reflection.PropertyInfo id = OwnId(one.GetType());
+            if (id != null) {
+                return object.Equals(id.GetValue(kept), id.GetValue(one));
+            }
+            foreach (System.Reflection.PropertyInfo member in one.GetType().GetProperties()) {
+                if (!object.Equals(member.GetValue(kept), member.GetValue(one))) {
+                    return false;
+                }
+            }
+            return true;
+        }
+        
+        // The own id: a first member that stays empty until the server gives it.
+        private static System.Reflection.PropertyInfo OwnId(System.Type type) {
+            System.Reflection.PropertyInfo[] members = type.GetProperties();
+            System.Array.Sort(members, (a, b) => a.MetadataToken.CompareTo(b.MetadataToken));
+            return members.Length > 0 && (members[0].PropertyType == typeof(System.Nullable<int>) || members[0].PropertyType == typeof(System.Nullable<long>)) ? members[0] : null;
+        }
+        
+        private static System.Reflection.PropertyInfo Member(System.Type type, string name) {
+            return System.Array.Find(type.GetProperties(), p => string.Equals(p.Name, name.Replace("_", ""), System.StringComparison.OrdinalIgnoreCase));
+        }
+        
+        private static bool IsContract(System.Type type) {
+            return type.IsDefined(typeof(System.Runtime.Serialization.DataContractAttribute), false);
+        }
+    }
+}
