@@ -49,7 +49,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
         // Puts in what a real server would already hold.
         public void Hold(params object[] items) {
             foreach (object item in items) {
-                this.Keep(item);
+                this.Keep(item, null);
             }
         }
         
@@ -118,18 +118,15 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             if (family == "FloatingLicense") {
                 throw new System.InvalidOperationException("The licence server refuses this call.");
             }
-            RemoteCredentials credentials = (RemoteCredentials)System.Array.Find(args, a => a is RemoteCredentials);
-            if (word.StartsWith("Authenticate")) {
-                credentials = (RemoteCredentials)Fill(new RemoteCredentials(), parameters, args);
-            }
-            bool signed = word.StartsWith("Authenticate") || System.Array.Exists(parameters, p => p.ParameterType == typeof(RemoteCredentials));
-            if (signed && (credentials == null || string.IsNullOrEmpty(credentials.UserName))) {
+            bool signingIn = word.StartsWith("Authenticate");
+            RemoteCredentials credentials = (RemoteCredentials)(signingIn ? Fill(new RemoteCredentials(), parameters, args) : System.Array.Find(args, a => a is RemoteCredentials));
+            if ((signingIn || System.Array.Exists(parameters, p => p.ParameterType == typeof(RemoteCredentials))) && string.IsNullOrEmpty(credentials?.UserName)) {
                 throw new System.InvalidOperationException("The credentials name no user.");
             }
+            if (signingIn) {
+                return credentials;
+            }
             switch (operation.Name) {
-                case "Connection_Authenticate1":
-                case "Connection_Authenticate2":
-                    return credentials;
                 case "System_GetProductName":
                     return "Test-management server stand-in";
                 case "System_GetProductVersion":
@@ -144,10 +141,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
                 System.Collections.Generic.List<object> sent = Sent(parameters, args);
                 byte[] data = (byte[])System.Array.Find(args, a => a is byte[]);
                 foreach (object one in sent) {
-                    this.Keep(one);
-                    if (data != null) {
-                        this.files[one] = data;
-                    }
+                    this.Keep(one, data);
                 }
                 if ((reply == typeof(int) || reply == typeof(long)) && sent.Count > 0 && OwnId(sent[0].GetType()) != null) {
                     return System.Convert.ChangeType(OwnId(sent[0].GetType()).GetValue(sent[0]), reply);
@@ -180,7 +174,8 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             return Reply(reply, new System.Collections.Generic.List<object>(), false);
         }
         
-        private void Keep(object one) {
+        // Keeps the object in place of the one with the same own id, with the bytes sent with it or else those of the one it replaces.
+        private void Keep(object one, byte[] data) {
             System.Reflection.PropertyInfo id = OwnId(one.GetType());
             if (id != null) {
                 if (id.GetValue(one) == null) {
@@ -188,7 +183,17 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
                 }
                 this.lastId = System.Math.Max(this.lastId, System.Convert.ToInt64(id.GetValue(one)));
             }
-            this.kept.RemoveAll(o => Same(o, one));
+            object replaced = this.kept.Find(o => Same(o, one));
+            if (replaced != null) {
+                this.kept.Remove(replaced);
+                if (data == null) {
+                    this.files.TryGetValue(replaced, out data);
+                }
+                this.files.Remove(replaced);
+            }
+            if (data != null) {
+                this.files[one] = data;
+            }
             this.kept.Add(one);
         }
         

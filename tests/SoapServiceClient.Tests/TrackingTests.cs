@@ -80,6 +80,9 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
             RemoteDocument file = this.Client.Document_AddFile(this.Credentials, new RemoteDocument { ProjectId = 1, Name = "report.bin" }, bytes);
             RemoteDocument url = this.Client.Document_AddUrl(this.Credentials, new RemoteDocument { ProjectId = 1, Name = "http://localhost/guide" });
             Xunit.Assert.Equal(bytes, this.Client.Document_OpenFile(this.Credentials, 1, file.AttachmentId.Value));
+            file.Name = "renamed.bin";
+            this.Client.Document_Update(this.Credentials, 1, file);
+            Xunit.Assert.Equal(bytes, this.Client.Document_OpenFile(this.Credentials, 1, file.AttachmentId.Value));
             Xunit.Assert.Equal("http://localhost/guide", this.Client.Document_RetrieveById(this.Credentials, 1, url.AttachmentId.Value).Name);
             AddsAndLists(
                 name => this.Client.Document_AddFolder(this.Credentials, new RemoteDocumentFolder { ProjectId = 1, Name = name }),
