@@ -259,15 +259,14 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
         
         // The kinds of data contract that a call names: by its family alone, or by what the family's Create or Add call of the same noun gives.
         private static System.Collections.Generic.List<System.Type> Kinds(string family, string noun) {
-            System.Collections.Generic.List<System.Type> kinds = new System.Collections.Generic.List<System.Type>();
-            foreach (System.Type type in typeof(RemoteCredentials).Assembly.GetTypes()) {
-                if (IsContract(type) && noun.Length == 0 && (type.Name.EndsWith(family) || (type.Name + "s").EndsWith(family))) {
-                    kinds.Add(type);
-                }
+            if (noun.Length == 0) {
+                return new System.Collections.Generic.List<System.Type>(System.Array.FindAll(typeof(RemoteCredentials).Assembly.GetTypes(),
+                    type => IsContract(type) && (type.Name.EndsWith(family) || (type.Name + "s").EndsWith(family))));
             }
+            System.Collections.Generic.List<System.Type> kinds = new System.Collections.Generic.List<System.Type>();
             foreach (string verb in new string[] { "Create", "Add" }) {
                 System.Reflection.MethodInfo sibling = typeof(ISoapService).GetMethod(family + "_" + verb + noun);
-                if (noun.Length > 0 && sibling != null) {
+                if (sibling != null) {
                     kinds.Add(sibling.ReturnType.IsArray ? sibling.ReturnType.GetElementType() : sibling.ReturnType);
                 }
             }
