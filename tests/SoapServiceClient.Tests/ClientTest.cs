@@ -1,3 +1,6 @@
+// One test at a time: Mono's runtime has been seen to crash, rarely, with several stand-ins and clients at work at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
     
     // The shared setup: each test gets a server stand-in of its own on a free port of this machine, and a

@@ -15,6 +15,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
                     this.Client };
                 string[] reached = System.Array.ConvertAll(clients, client => client.System_GetWebServerUrl());
                 Xunit.Assert.Equal(new string[] { "http://localhost:8481/", "http://localhost:8481/", this.Address, this.Address, this.Address }, reached);
+                System.Array.ForEach(clients, client => client.Abort());
             }
             finally {
                 configured.Stop();
