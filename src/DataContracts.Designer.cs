@@ -470,7 +470,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
         public int RecipientUserId { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Body { get; set; }
+        public string Message { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute()]

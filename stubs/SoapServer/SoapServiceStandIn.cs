@@ -10,11 +10,13 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
         
         private const string EnvelopeNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
         
-        private static readonly string[] StoreWords = new string[] { "Create", "Add", "Save", "Record", "Update" };
+        private static readonly string[] StoreWords = new string[] { "Create", "Add", "Save", "Record", "Update", "Subscribe", "Post", "Write" };
         
-        private static readonly string[] DropWords = new string[] { "Delete", "Remove" };
+        private static readonly string[] DropWords = new string[] { "Delete", "Remove", "Unsubscribe" };
         
         private static readonly string[] FindWords = new string[] { "Retrieve", "Get", "Search", "Open", "Count" };
+        
+        private static readonly char[] Digits = "0123456789".ToCharArray();
         
         private readonly System.Net.HttpListener listener = new System.Net.HttpListener();
         
@@ -46,10 +48,12 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             this.listener.Close();
         }
         
-        // Puts in what a real server would already hold.
+        // Puts in what a real server would already hold; bytes that follow an item are held with it.
         public void Hold(params object[] items) {
-            foreach (object item in items) {
-                this.Keep(item, null);
+            for (int i = 0; i < items.Length; i++) {
+                if (!(items[i] is byte[])) {
+                    this.Keep(items[i], i + 1 < items.Length ? items[i + 1] as byte[] : null);
+                }
             }
         }
         
@@ -139,9 +143,14 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             string verb;
             if ((verb = System.Array.Find(StoreWords, word.StartsWith)) != null) {
                 System.Collections.Generic.List<object> sent = Sent(parameters, args);
+                System.Type made = sent.Count == 0 && (reply == typeof(void) || reply == typeof(int) || reply == typeof(long)) ? Made(family, word, verb) : null;
+                object one = made == null ? null : Fill(System.Activator.CreateInstance(made), parameters, args);
+                if (one != null && (OwnId(made) == null || OwnId(made).GetValue(one) == null)) {
+                    sent.Add(one);
+                }
                 byte[] data = (byte[])System.Array.Find(args, a => a is byte[]);
-                foreach (object one in sent) {
-                    this.Keep(one, data);
+                foreach (object each in sent) {
+                    this.Keep(each, data);
                 }
                 if ((reply == typeof(int) || reply == typeof(long)) && sent.Count > 0 && OwnId(sent[0].GetType()) != null) {
                     return System.Convert.ChangeType(OwnId(sent[0].GetType()).GetValue(sent[0]), reply);
@@ -151,21 +160,26 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             if ((verb = System.Array.Find(DropWords, word.StartsWith)) != null) {
                 System.Collections.Generic.List<object> sent = Sent(parameters, args);
                 System.Collections.Generic.List<System.Type> kinds = Kinds(family, word.Substring(verb.Length));
-                this.kept.RemoveAll(o => sent.Count > 0 ? sent.Exists(s => Same(o, s)) : kinds.Contains(o.GetType()) && Matches(o, parameters, args, null, true));
+                if (kinds.Count == 0) {
+                    kinds = Kinds(family, "").FindAll(kind => System.Array.TrueForAll(parameters, p => p.ParameterType != typeof(int) || Member(kind, p.Name) != null));
+                }
+                this.kept.RemoveAll(o => sent.Count > 0 ? sent.Exists(s => Same(o, s)) : kinds.Contains(o.GetType()) && Matches(o, family, parameters, args, null, true));
                 return Reply(reply, new System.Collections.Generic.List<object>(), false);
             }
-            if ((verb = System.Array.Find(FindWords, word.StartsWith)) != null) {
-                System.Nullable<int> id = word.Contains("ById") ? LastInt(parameters, args, null) : null;
+            if ((verb = System.Array.Find(FindWords, word.Contains)) != null) {
+                string noun = word.Substring(word.IndexOf(verb) + verb.Length);
+                int text = System.Array.FindIndex(parameters, p => p.ParameterType == typeof(string) && string.Equals(p.Name, noun.Replace("ById", "") + "Id", System.StringComparison.OrdinalIgnoreCase));
+                object id = !word.Contains("ById") && verb != "Open" ? null : text >= 0 ? args[text] : LastInt(parameters, args, null);
                 if (verb == "Open") {
                     foreach (System.Collections.Generic.KeyValuePair<object, byte[]> file in this.files) {
-                        if (this.kept.Contains(file.Key) && Matches(file.Key, parameters, args, LastInt(parameters, args, null), false)) {
+                        if (this.kept.Contains(file.Key) && Matches(file.Key, family, parameters, args, id, false)) {
                             return file.Value;
                         }
                     }
                     throw new System.InvalidOperationException("The server holds no such file.");
                 }
-                System.Collections.Generic.List<System.Type> kinds = verb == "Count" ? Kinds(family, word.Substring(verb.Length)) : new System.Collections.Generic.List<System.Type> { item };
-                System.Collections.Generic.List<object> found = this.kept.FindAll(o => kinds.Contains(o.GetType()) && Matches(o, parameters, args, id, false));
+                System.Collections.Generic.List<System.Type> kinds = verb == "Count" ? Kinds(family, noun) : new System.Collections.Generic.List<System.Type> { item };
+                System.Collections.Generic.List<object> found = this.kept.FindAll(o => kinds.Contains(o.GetType()) && Matches(o, family, parameters, args, id, false));
                 if (verb == "Count") {
                     return System.Convert.ChangeType(found.Count, reply);
                 }
@@ -222,14 +236,21 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             return one;
         }
         
-        // Whether the kept object's members equal the call's arguments of the same name, and its own id the given one.
+        // Whether the kept object's members equal the call's arguments of the same name, and its own id (or text Id) the given one.
+        // An id argument named for the call's family stands for ArtifactId where the object has no member of its name; an argument
+        // that names no member matches the members ending in its name, all on one side (an association's source or destination).
         // To drop, one argument at least must name a member; where none names the own id, the last that names no member gives it.
-        private static bool Matches(object one, System.Reflection.ParameterInfo[] parameters, object[] args, System.Nullable<int> id, bool drop) {
-            System.Reflection.PropertyInfo ownId = OwnId(one.GetType());
+        private static bool Matches(object one, string family, System.Reflection.ParameterInfo[] parameters, object[] args, object id, bool drop) {
+            System.Type type = one.GetType();
+            System.Reflection.PropertyInfo ownId = OwnId(type) ?? Member(type, "Id");
             bool named = false;
             bool ownNamed = false;
+            System.Collections.Generic.List<string> sides = null;
             for (int i = 0; i < parameters.Length; i++) {
-                System.Reflection.PropertyInfo member = Member(one.GetType(), parameters[i].Name);
+                string name = (Member(type, parameters[i].Name) == null && string.Equals(parameters[i].Name, family + "Id", System.StringComparison.OrdinalIgnoreCase) ? "ArtifactId" : parameters[i].Name).Replace("_", "");
+                System.Reflection.PropertyInfo member = Member(type, name);
+                System.Collections.Generic.List<System.Reflection.PropertyInfo> ends = new System.Collections.Generic.List<System.Reflection.PropertyInfo>(
+                    System.Array.FindAll(type.GetProperties(), p => member == null && p.Name.EndsWith(name, System.StringComparison.OrdinalIgnoreCase)));
                 if ((args[i] is int || args[i] is string) && member != null) {
                     if (!object.Equals(member.GetValue(one), args[i])) {
                         return false;
@@ -237,12 +258,20 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
                     named = true;
                     ownNamed |= member == ownId;
                 }
+                else if ((args[i] is int || args[i] is string) && ends.Count > 0) {
+                    System.Collections.Generic.List<string> equal = ends.FindAll(p => object.Equals(p.GetValue(one), args[i])).ConvertAll(p => p.Name.Substring(0, p.Name.Length - name.Length));
+                    sides = sides == null ? equal : sides.FindAll(equal.Contains);
+                    if (sides.Count == 0) {
+                        return false;
+                    }
+                    named = true;
+                }
             }
             if (drop && !ownNamed && ownId != null) {
-                id = LastInt(parameters, args, one.GetType());
+                id = LastInt(parameters, args, type);
             }
             if (id != null) {
-                return ownId != null && System.Convert.ToInt64(ownId.GetValue(one) ?? -1L) == id.Value;
+                return ownId != null && System.Convert.ToString(ownId.GetValue(one)) == System.Convert.ToString(id);
             }
             return named || !drop;
         }
@@ -257,11 +286,12 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             return null;
         }
         
-        // The kinds of data contract that a call names: by its family alone, or by what the family's Create or Add call of the same noun gives.
+        // The kinds of data contract that a call names: by its family alone (a number at the end of a kind's name aside),
+        // or by what the family's Create or Add call of the same noun gives.
         private static System.Collections.Generic.List<System.Type> Kinds(string family, string noun) {
             if (noun.Length == 0) {
                 return new System.Collections.Generic.List<System.Type>(System.Array.FindAll(typeof(RemoteCredentials).Assembly.GetTypes(),
-                    type => IsContract(type) && (type.Name.EndsWith(family) || (type.Name + "s").EndsWith(family))));
+                    type => IsContract(type) && (type.Name.TrimEnd(Digits).EndsWith(family) || (type.Name + "s").EndsWith(family))));
             }
             System.Collections.Generic.List<System.Type> kinds = new System.Collections.Generic.List<System.Type>();
             foreach (string verb in new string[] { "Create", "Add" }) {
@@ -271,6 +301,22 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
                 }
             }
             return kinds;
+        }
+        
+        // The kind that a store call sending no data contract makes from its arguments: what a call of the same word but its
+        // number sends, else the kind that the rest of the word names, else the one its family holds.
+        private static System.Type Made(string family, string word, string verb) {
+            foreach (System.Reflection.MethodInfo sibling in typeof(ISoapService).GetMethods()) {
+                foreach (System.Reflection.ParameterInfo parameter in sibling.Name.TrimEnd(Digits) == (family + "_" + word).TrimEnd(Digits) ? sibling.GetParameters() : new System.Reflection.ParameterInfo[0]) {
+                    System.Type sent = parameter.ParameterType.IsArray ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
+                    if (IsContract(sent) && sent != typeof(RemoteCredentials)) {
+                        return sent;
+                    }
+                }
+            }
+            System.Collections.Generic.List<System.Type> kinds = Kinds(word.Substring(verb.Length), "");
+            kinds = kinds.Count > 0 ? kinds : Kinds(family, "");
+            return kinds.Find(kind => kind.Name == "Remote" + family) ?? (kinds.Count == 1 ? kinds[0] : null);
         }
         
         private static object Reply(System.Type reply, System.Collections.Generic.List<object> found, bool single) {

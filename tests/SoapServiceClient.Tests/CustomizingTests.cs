@@ -31,13 +31,15 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
         public void Associations_RoundTripForAnArtifact() {
             RemoteAssociation first = this.Client.Association_Create(this.Credentials, 1, new RemoteAssociation { SourceArtifactTypeId = 1, SourceArtifactId = 5, DestArtifactTypeId = 2, DestArtifactId = 8 });
             RemoteAssociation second = this.Client.Association_Create(this.Credentials, 1, new RemoteAssociation { SourceArtifactTypeId = 1, SourceArtifactId = 5, DestArtifactTypeId = 2, DestArtifactId = 9 });
+            this.Client.Association_Create(this.Credentials, 1, new RemoteAssociation { SourceArtifactTypeId = 3, SourceArtifactId = 4, DestArtifactTypeId = 1, DestArtifactId = 5 });
+            this.Client.Association_Create(this.Credentials, 1, new RemoteAssociation { SourceArtifactTypeId = 1, SourceArtifactId = 6, DestArtifactTypeId = 2, DestArtifactId = 5 });
             System.Func<string[]> linked = () => Names(this.Client.Association_RetrieveForArtifact(this.Credentials, 1, 1, 5, null, null), link => link.DestArtifactId.ToString());
-            Xunit.Assert.Equal(new string[] { "8", "9" }, linked());
+            Xunit.Assert.Equal(new string[] { "5", "8", "9" }, linked());
             first.DestArtifactId = 7;
             this.Client.Association_Update(this.Credentials, 1, first);
-            Xunit.Assert.Equal(new string[] { "7", "9" }, linked());
+            Xunit.Assert.Equal(new string[] { "5", "7", "9" }, linked());
             this.Client.Association_Delete(this.Credentials, 1, second.ArtifactLinkId.Value);
-            Xunit.Assert.Equal(new string[] { "7" }, linked());
+            Xunit.Assert.Equal(new string[] { "5", "7" }, linked());
         }
         
         [Xunit.Fact]

@@ -13,13 +13,16 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
                 id => this.Client.SourceCode_DeleteProvider(this.Credentials, id));
             this.Server.Hold(
                 new RemoteSourceCodeBranch { Id = "main", Name = "main" },
-                new RemoteSourceCodeFile { Id = "f1", Name = "Program.cs" },
+                new RemoteSourceCodeFile { Id = "f1", Name = "Program.cs" }, new byte[] { 1, 2, 3 },
                 new RemoteSourceCodeRevision { Id = "r1", Name = "Start" },
                 new RemoteSourceCodeRevision { Id = "r2", Name = "Fix" });
             Xunit.Assert.Equal(new string[] { "main" }, Names(this.Client.SourceCode_RetrieveBranches(this.Credentials, 1), branch => branch.Name));
             Xunit.Assert.Equal(new string[] { "Program.cs" }, Names(this.Client.SourceCode_RetrieveFilesByFolder(this.Credentials, 1, "main", "src"), file => file.Name));
             Xunit.Assert.Equal(new string[] { "Fix", "Start" }, Names(this.Client.SourceCode_RetrieveRevisions(this.Credentials, 1, "main", 1, 100, null, null), revision => revision.Name));
             Xunit.Assert.Equal(2L, this.Client.SourceCodeRevisions_Count(this.Credentials, 1, "main"));
+            Xunit.Assert.Equal("Program.cs", this.Client.SourceCode_RetrieveFileById(this.Credentials, 1, "main", "f1").Name);
+            Xunit.Assert.Equal("Fix", this.Client.SourceCode_RetrieveRevisionById(this.Credentials, 1, "main", "r2").Name);
+            Xunit.Assert.Equal(new byte[] { 1, 2, 3 }, this.Client.SourceCode_OpenFileById(this.Credentials, 1, "main", "f1", "r2"));
         }
         
         [Xunit.Fact]
@@ -48,6 +51,9 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
             this.Client.DataSyncSystem_SaveRunWarning(this.Credentials, systemId, System.DateTime.Now);
             this.Client.DataSyncSystem_SaveRunFailure(this.Credentials, systemId);
             Xunit.Assert.Equal(new string[] { "changed", "second" }, Names(this.Client.DataSyncSystem_Retrieve(this.Credentials), item => item.Name));
+            this.Client.DataSyncSystem_WriteEvent(this.Credentials, "sync failed", "timeout", 1);
+            RemoteEvent2 written = Xunit.Assert.Single(this.Client.System_RetrieveEvents(this.Credentials, 1, 10, null, null));
+            Xunit.Assert.Equal(new string[] { "sync failed", "timeout" }, new string[] { written.Message, written.Details });
         }
         
         [Xunit.Fact]

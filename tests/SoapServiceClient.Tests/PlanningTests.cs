@@ -18,6 +18,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
             AddsAndLists(
                 text => this.Client.Requirement_AddStep(this.Credentials, 1, new RemoteRequirementStep { RequirementId = requirementId, Description = text }, null, null),
                 () => this.Client.Requirement_RetrieveSteps(this.Credentials, 1, requirementId), step => step.Description);
+            this.Client.Incident_AddComments(this.Credentials, 1, new RemoteComment[] { new RemoteComment { ArtifactId = requirementId + 1, Text = "Elsewhere" } });
             AddsAndLists(
                 text => this.Client.Requirement_CreateComment(this.Credentials, 1, new RemoteComment { ArtifactId = requirementId, Text = text }),
                 () => this.Client.Requirement_RetrieveComments(this.Credentials, 1, requirementId), comment => comment.Text);

@@ -14,6 +14,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
                 () => this.Client.ProgramMilestone_Retrieve(this.Credentials, 1),
                 milestone => this.Client.ProgramMilestone_Update(this.Credentials, 1, milestone.MilestoneId.Value, milestone),
                 id => this.Client.ProgramMilestone_Delete(this.Credentials, 1, id));
+            Xunit.Assert.Equal(new string[] { "changed" }, Names(this.Client.ProgramMilestone_SortedRetrieve(this.Credentials, 1, 1, 10, "Name", true, null), milestone => milestone.Name));
             AddsAndLists(
                 name => this.Client.ProgramMilestone_AddType(this.Credentials, new RemoteProgramMilestoneType { Name = name }),
                 () => this.Client.ProgramMilestone_RetrieveTypes(this.Credentials), type => type.Name);
@@ -31,6 +32,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
                 () => this.Client.Capability_Retrieve(this.Credentials, 1, 1, 100),
                 capability => this.Client.Capability_Update(this.Credentials, 1, capability.CapabilityId.Value, capability),
                 id => this.Client.Capability_Delete(this.Credentials, 1, id));
+            Xunit.Assert.Equal(new string[] { "changed" }, Names(this.Client.Capability_SortedRetrieve(this.Credentials, 1, 1, 10, "Name", true, null), capability => capability.Name));
             AddsAndLists(
                 name => this.Client.Capability_AddType(this.Credentials, new RemoteCapabilityType { Name = name }),
                 () => this.Client.Capability_RetrieveTypes(this.Credentials), type => type.Name);

@@ -21,13 +21,14 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
             AddsAndLists(
                 name => this.Client.TestCase_AddParameter(this.Credentials, 1, new RemoteTestCaseParameter { TestCaseId = testCaseId, Name = name }),
                 () => this.Client.TestCase_RetrieveParameters(this.Credentials, 1, testCaseId), parameter => parameter.Name);
+            this.Client.TestCase_CreateComment(this.Credentials, 1, new RemoteComment { ArtifactId = testCaseId + 1, Text = "Elsewhere" });
             AddsAndLists(
                 text => this.Client.TestCase_CreateComment(this.Credentials, 1, new RemoteComment { ArtifactId = testCaseId, Text = text }),
                 () => this.Client.TestCase_RetrieveComments(this.Credentials, 1, testCaseId), comment => comment.Text);
         }
         
         [Xunit.Fact]
-        public void TestSets_RoundTripFoldersMappingsAndHeldConfigurationSets() {
+        public void TestSets_RoundTripFoldersMappingsCommentsAndHeldConfigurationSets() {
             RemoteTestSet testSet = RoundTrip(
                 name => this.Client.TestSet_Create(this.Credentials, new RemoteTestSet { ProjectId = 1, Name = name }),
                 item => item.TestSetId, item => item.Name, (item, name) => item.Name = name,
@@ -44,6 +45,10 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
                 Xunit.Assert.NotNull(Xunit.Assert.Single(added).TestSetTestCaseId);
             }
             Xunit.Assert.Equal(new string[] { "10", "11" }, Names(this.Client.TestSet_RetrieveTestCaseMapping(this.Credentials, 1, testSetId), mapping => mapping.TestCaseId.ToString()));
+            this.Client.TestSet_CreateComment(this.Credentials, 1, new RemoteComment { ArtifactId = testSetId + 1, Text = "Elsewhere" });
+            AddsAndLists(
+                text => this.Client.TestSet_CreateComment(this.Credentials, 1, new RemoteComment { ArtifactId = testSetId, Text = text }),
+                () => this.Client.TestSet_RetrieveComments(this.Credentials, 1, testSetId), comment => comment.Text);
             this.Server.Hold(new RemoteTestConfigurationSet { Name = "Browsers" }, new RemoteTestConfigurationSet { Name = "Systems" });
             Xunit.Assert.Equal(new string[] { "Browsers", "Systems" }, Names(this.Client.TestConfiguration_RetrieveSets(this.Credentials, 1), set => set.Name));
         }
@@ -57,6 +62,10 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
             Xunit.Assert.Equal(new string[] { "Automated 1", "Automated 2" }, Names(this.Client.TestRun_RetrieveAutomated(this.Credentials, 1, null, null, 1, 100), run => run.Name));
             Xunit.Assert.Equal(new string[] { "Manual 1" }, Names(this.Client.TestRun_RetrieveManual(this.Credentials, 1, null, null, 1, 100), run => run.Name));
             Xunit.Assert.Equal(3L, this.Client.TestRun_Count(this.Credentials, 1, null));
+            int runId = this.Client.TestRun_RecordAutomated2("ana", "pw1", 1, null, 13, null, null, null, null, System.DateTime.Now, System.DateTime.Now, 2, "Runner", "Test", 1, "Passed", "", 1);
+            RemoteAutomatedTestRun fromArguments = this.Client.TestRun_RetrieveAutomatedById(this.Credentials, 1, runId);
+            Xunit.Assert.Equal(new int[] { 1, 13, 2 }, new int[] { fromArguments.ProjectId, fromArguments.TestCaseId, fromArguments.ExecutionStatusId });
+            Xunit.Assert.Equal(4L, this.Client.TestRun_Count(this.Credentials, 1, null));
         }
     }
 }

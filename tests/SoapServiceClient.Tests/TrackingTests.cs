@@ -13,7 +13,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
                 id => this.Client.Incident_Delete(this.Credentials, 1, id));
             Xunit.Assert.Equal(1L, this.Client.Incident_Count(this.Credentials, 1, null));
             int incidentId = incident.IncidentId.Value;
-            this.Client.Incident_AddComments(this.Credentials, 1, new RemoteComment[] { new RemoteComment { ArtifactId = incidentId, Text = "first" }, new RemoteComment { ArtifactId = incidentId, Text = "second" } });
+            this.Client.Incident_AddComments(this.Credentials, 1, new RemoteComment[] { new RemoteComment { ArtifactId = incidentId, Text = "first" }, new RemoteComment { ArtifactId = incidentId, Text = "second" }, new RemoteComment { ArtifactId = incidentId + 1, Text = "Elsewhere" } });
             Xunit.Assert.Equal(new string[] { "first", "second" }, Names(this.Client.Incident_RetrieveComments(this.Credentials, 1, incidentId), comment => comment.Text));
             AddsAndLists(
                 name => this.Client.Incident_AddPriority(this.Credentials, 1, new RemoteIncidentPriority { Name = name }),
@@ -46,6 +46,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
                 () => this.Client.Task_RetrieveFolders(this.Credentials, 1),
                 item => this.Client.Task_UpdateFolder(this.Credentials, item),
                 id => this.Client.Task_DeleteFolder(this.Credentials, 1, id));
+            this.Client.Task_CreateComment(this.Credentials, 1, new RemoteComment { ArtifactId = task.TaskId.Value + 1, Text = "Elsewhere" });
             AddsAndLists(
                 text => this.Client.Task_CreateComment(this.Credentials, 1, new RemoteComment { ArtifactId = task.TaskId.Value, Text = text }),
                 () => this.Client.Task_RetrieveComments(this.Credentials, 1, task.TaskId.Value), comment => comment.Text);
@@ -69,6 +70,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
                 () => this.Client.Risk_RetrieveMitigations(this.Credentials, 1, riskId),
                 item => this.Client.Risk_UpdateMitigation(this.Credentials, 1, item),
                 id => this.Client.Risk_DeleteMitigation(this.Credentials, 1, riskId, id));
+            this.Client.Risk_CreateComment(this.Credentials, 1, new RemoteComment { ArtifactId = riskId + 1, Text = "Elsewhere" });
             AddsAndLists(
                 text => this.Client.Risk_CreateComment(this.Credentials, 1, new RemoteComment { ArtifactId = riskId, Text = text }),
                 () => this.Client.Risk_RetrieveComments(this.Credentials, 1, riskId), comment => comment.Text);

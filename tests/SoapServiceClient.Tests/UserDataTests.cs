@@ -10,20 +10,25 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
         }
         
         [Xunit.Fact]
-        public void SavedFiltersAndSubscriptions_HeldOnesListed() {
-            this.Server.Hold(new RemoteSavedFilter { Name = "Open bugs" }, new RemoteSavedFilter { Name = "Mine" },
-                new RemoteArtifactSubscription { ProjectId = 1, ArtifactTypeId = 3, ArtifactId = 5, UserId = 1 },
-                new RemoteArtifactSubscription { ProjectId = 1, ArtifactTypeId = 3, ArtifactId = 6, UserId = 1 });
+        public void SavedFiltersAndSubscriptions_HeldFiltersListedSubscriptionsRoundTrip() {
+            this.Server.Hold(new RemoteSavedFilter { Name = "Open bugs" }, new RemoteSavedFilter { Name = "Mine" });
             Xunit.Assert.Equal(new string[] { "Mine", "Open bugs" }, Names(this.Client.SavedFilter_RetrieveForUser(this.Credentials), filter => filter.Name));
+            this.Client.Subscription_SubscribeToArtifact(this.Credentials, 1, 3, 5);
+            this.Client.Subscription_SubscribeToArtifact(this.Credentials, 1, 3, 6);
             Xunit.Assert.Equal(5, Xunit.Assert.Single(this.Client.Subscription_RetrieveForArtifact(this.Credentials, 1, 3, 5)).ArtifactId);
+            Xunit.Assert.Equal(2, this.Client.Subscription_RetrieveForUser(this.Credentials).Length);
+            this.Client.Subscription_UnsubscribeFromArtifact(this.Credentials, 1, 3, 5);
+            Xunit.Assert.Equal(6, Xunit.Assert.Single(this.Client.Subscription_RetrieveForUser(this.Credentials)).ArtifactId);
         }
         
         [Xunit.Fact]
-        public void Messages_HeldUnreadOnesComeBack() {
-            this.Server.Hold(new RemoteMessage { RecipientUserId = 1, Body = "Hello" }, new RemoteMessage { RecipientUserId = 1, Body = "Build broke" });
+        public void Messages_HeldUnreadOnesAndPostedOnesComeBack() {
+            this.Server.Hold(new RemoteMessage { RecipientUserId = 1, Message = "Hello" }, new RemoteMessage { RecipientUserId = 1, Message = "Build broke" });
+            long posted = this.Client.Message_PostNew(this.Credentials, 3, "second note");
             RemoteMessage[] unread = this.Client.Message_RetrieveUnread(this.Credentials);
-            Xunit.Assert.Equal(new string[] { "Build broke", "Hello" }, Names(unread, message => message.Body));
-            Xunit.Assert.NotEqual(unread[0].MessageId, unread[1].MessageId);
+            Xunit.Assert.Equal(new string[] { "Build broke", "Hello", "second note" }, Names(unread, message => message.Message));
+            Xunit.Assert.Equal(3, System.Array.Find(unread, message => message.MessageId == posted).RecipientUserId);
+            Xunit.Assert.Equal(3, new System.Collections.Generic.HashSet<System.Nullable<long>>(System.Array.ConvertAll(unread, message => message.MessageId)).Count);
         }
         
         [Xunit.Fact]
