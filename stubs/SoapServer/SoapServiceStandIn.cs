@@ -118,7 +118,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             string family = operation.Name.Substring(0, operation.Name.IndexOf('_'));
             string word = operation.Name.Substring(family.Length + 1);
             System.Type reply = operation.ReturnType;
-            System.Type item = reply.IsArray ? reply.GetElementType() : reply;
+            System.Type item = Element(reply);
             if (family == "FloatingLicense") {
                 throw new System.InvalidOperationException("The licence server refuses this call.");
             }
@@ -247,18 +247,26 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             bool ownNamed = false;
             System.Collections.Generic.List<string> sides = null;
             for (int i = 0; i < parameters.Length; i++) {
-                string name = (Member(type, parameters[i].Name) == null && string.Equals(parameters[i].Name, family + "Id", System.StringComparison.OrdinalIgnoreCase) ? "ArtifactId" : parameters[i].Name).Replace("_", "");
+                if (!(args[i] is int || args[i] is string)) {
+                    continue;
+                }
+                string name = parameters[i].Name.Replace("_", "");
                 System.Reflection.PropertyInfo member = Member(type, name);
-                System.Collections.Generic.List<System.Reflection.PropertyInfo> ends = new System.Collections.Generic.List<System.Reflection.PropertyInfo>(
-                    System.Array.FindAll(type.GetProperties(), p => member == null && p.Name.EndsWith(name, System.StringComparison.OrdinalIgnoreCase)));
-                if ((args[i] is int || args[i] is string) && member != null) {
+                if (member == null && string.Equals(name, family + "Id", System.StringComparison.OrdinalIgnoreCase)) {
+                    name = "ArtifactId";
+                    member = Member(type, name);
+                }
+                if (member != null) {
                     if (!object.Equals(member.GetValue(one), args[i])) {
                         return false;
                     }
                     named = true;
                     ownNamed |= member == ownId;
+                    continue;
                 }
-                else if ((args[i] is int || args[i] is string) && ends.Count > 0) {
+                System.Collections.Generic.List<System.Reflection.PropertyInfo> ends = new System.Collections.Generic.List<System.Reflection.PropertyInfo>(
+                    System.Array.FindAll(type.GetProperties(), p => p.Name.EndsWith(name, System.StringComparison.OrdinalIgnoreCase)));
+                if (ends.Count > 0) {
                     System.Collections.Generic.List<string> equal = ends.FindAll(p => object.Equals(p.GetValue(one), args[i])).ConvertAll(p => p.Name.Substring(0, p.Name.Length - name.Length));
                     sides = sides == null ? equal : sides.FindAll(equal.Contains);
                     if (sides.Count == 0) {
@@ -297,7 +305,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             foreach (string verb in new string[] { "Create", "Add" }) {
                 System.Reflection.MethodInfo sibling = typeof(ISoapService).GetMethod(family + "_" + verb + noun);
                 if (sibling != null) {
-                    kinds.Add(sibling.ReturnType.IsArray ? sibling.ReturnType.GetElementType() : sibling.ReturnType);
+                    kinds.Add(Element(sibling.ReturnType));
                 }
             }
             return kinds;
@@ -308,7 +316,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
         private static System.Type Made(string family, string word, string verb) {
             foreach (System.Reflection.MethodInfo sibling in typeof(ISoapService).GetMethods()) {
                 foreach (System.Reflection.ParameterInfo parameter in sibling.Name.TrimEnd(Digits) == (family + "_" + word).TrimEnd(Digits) ? sibling.GetParameters() : new System.Reflection.ParameterInfo[0]) {
-                    System.Type sent = parameter.ParameterType.IsArray ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
+                    System.Type sent = Element(parameter.ParameterType);
                     if (IsContract(sent) && sent != typeof(RemoteCredentials)) {
                         return sent;
                     }
@@ -362,6 +370,11 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
         
         private static System.Reflection.PropertyInfo Member(System.Type type, string name) {
             return System.Array.Find(type.GetProperties(), p => string.Equals(p.Name, name.Replace("_", ""), System.StringComparison.OrdinalIgnoreCase));
+        }
+        
+        // An array's item type, or the type itself.
+        private static System.Type Element(System.Type type) {
+            return type.IsArray ? type.GetElementType() : type;
         }
         
         private static bool IsContract(System.Type type) {
