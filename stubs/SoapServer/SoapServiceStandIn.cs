@@ -66,7 +66,13 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
                 catch (System.Exception) {
                     return;
                 }
-                this.Answer(context);
+                try {
+                    this.Answer(context);
+                }
+                catch (System.Exception) {
+                    context.Response.StatusCode = 400;
+                    context.Response.Close();
+                }
             }
         }
         

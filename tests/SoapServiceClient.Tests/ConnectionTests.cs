@@ -7,6 +7,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
             SoapServiceStandIn configured = new SoapServiceStandIn("http://localhost:8481/");
             configured.Start();
             try {
+                Xunit.Assert.Throws<System.Net.WebException>(() => new System.Net.WebClient().DownloadString(this.Address));
                 SoapServiceClient[] clients = new SoapServiceClient[] {
                     new SoapServiceClient(),
                     new SoapServiceClient("SoapService"),
