@@ -263,7 +263,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
                     member = Member(type, name);
                 }
                 if (member != null) {
-                    if (!object.Equals(member.GetValue(one), args[i])) {
+                    if (member.GetValue(one)?.ToString() != System.Convert.ToString(args[i])) {
                         return false;
                     }
                     named = true;

@@ -32,7 +32,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
         }
         
         [Xunit.Fact]
-        public void Timesheets_RoundTripAndTheirEntries() {
+        public void Timesheets_RoundTripAndTheirEntriesAddedAndDeleted() {
             RemoteTimesheet timesheet = RoundTrip(
                 name => this.Client.Timesheet_Create(this.Credentials, new RemoteTimesheet { Name = name }, new System.DateTime(2026, 12, 7)),
                 item => item.TimesheetId, item => item.Name, (item, name) => item.Name = name,
@@ -45,6 +45,8 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
             AddsAndLists(
                 name => this.Client.TimesheetEntry_Create(this.Credentials, new RemoteTimesheetEntry { TimesheetId = timesheetId, Name = name }),
                 () => this.Client.TimesheetEntry_RetrieveByTimesheet(this.Credentials, timesheetId), entry => entry.Name);
+            this.Client.TimesheetEntry_Delete(this.Credentials, this.Client.TimesheetEntry_RetrieveByTimesheet(this.Credentials, timesheetId)[0].TimesheetEntryId.ToString());
+            Xunit.Assert.Single(this.Client.TimesheetEntry_RetrieveByTimesheet(this.Credentials, timesheetId));
         }
         
         [Xunit.Fact]
