@@ -169,7 +169,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
                 if (kinds.Count == 0) {
                     kinds = Kinds(family, "").FindAll(kind => System.Array.TrueForAll(parameters, p => p.ParameterType != typeof(int) || Member(kind, p.Name) != null));
                 }
-                this.kept.RemoveAll(o => sent.Count > 0 ? sent.Exists(s => Same(o, s)) : kinds.Contains(o.GetType()) && Matches(o, family, parameters, args, null, true));
+                this.kept.RemoveAll(o => sent.Count > 0 ? sent.Exists(s => Same(o, s)) : kinds.Contains(o.GetType()) && Matches(o, family, word, parameters, args, null, true));
                 return Reply(reply, new System.Collections.Generic.List<object>(), false);
             }
             if ((verb = System.Array.Find(FindWords, word.Contains)) != null) {
@@ -178,14 +178,14 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
                 object id = !word.Contains("ById") && verb != "Open" ? null : text >= 0 ? args[text] : LastInt(parameters, args, null);
                 if (verb == "Open") {
                     foreach (System.Collections.Generic.KeyValuePair<object, byte[]> file in this.files) {
-                        if (this.kept.Contains(file.Key) && Matches(file.Key, family, parameters, args, id, false)) {
+                        if (this.kept.Contains(file.Key) && Matches(file.Key, family, word, parameters, args, id, false)) {
                             return file.Value;
                         }
                     }
                     throw new System.InvalidOperationException("The server holds no such file.");
                 }
                 System.Collections.Generic.List<System.Type> kinds = verb == "Count" ? Kinds(family, noun) : new System.Collections.Generic.List<System.Type> { item };
-                System.Collections.Generic.List<object> found = this.kept.FindAll(o => kinds.Contains(o.GetType()) && Matches(o, family, parameters, args, id, false));
+                System.Collections.Generic.List<object> found = this.kept.FindAll(o => kinds.Contains(o.GetType()) && Matches(o, family, word, parameters, args, id, false));
                 if (verb == "Count") {
                     return System.Convert.ChangeType(found.Count, reply);
                 }
@@ -246,7 +246,9 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
         // An id argument named for the call's family stands for ArtifactId where the object has no member of its name; an argument
         // that names no member matches the members ending in its name, all on one side (an association's source or destination).
         // To drop, one argument at least must name a member; where none names the own id, the last that names no member gives it.
-        private static bool Matches(object one, string family, System.Reflection.ParameterInfo[] parameters, object[] args, object id, bool drop) {
+        // Where no own id is given, that last id argument stands for the id member that the call's family or word names and no
+        // argument does (ReleaseId, sent as incidentId, in Release_RetrieveTestMapping and Build_RetrieveByReleaseId).
+        private static bool Matches(object one, string family, string word, System.Reflection.ParameterInfo[] parameters, object[] args, object id, bool drop) {
             System.Type type = one.GetType();
             System.Reflection.PropertyInfo ownId = OwnId(type) ?? Member(type, "Id");
             bool named = false;
@@ -284,16 +286,22 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
             if (drop && !ownNamed && ownId != null) {
                 id = LastInt(parameters, args, type);
             }
+            System.Nullable<int> given = id == null ? LastInt(parameters, args, type) : null;
+            System.Reflection.PropertyInfo parent = given == null ? null : System.Array.Find(type.GetProperties(), p => p != ownId && p.Name.EndsWith("Id")
+                && (p.Name == family + "Id" || word.Contains(p.Name)) && !System.Array.Exists(parameters, q => Member(type, q.Name) == p));
+            if (parent != null && !object.Equals(parent.GetValue(one), given)) {
+                return false;
+            }
             if (id != null) {
                 return ownId != null && System.Convert.ToString(ownId.GetValue(one)) == System.Convert.ToString(id);
             }
             return named || !drop;
         }
         
-        // The last int argument; given a type, the last that names none of its members.
+        // The last int id argument; given a type, the last that names none of its members.
         private static System.Nullable<int> LastInt(System.Reflection.ParameterInfo[] parameters, object[] args, System.Type type) {
             for (int i = parameters.Length - 1; i >= 0; i--) {
-                if (args[i] is int && (type == null || Member(type, parameters[i].Name) == null)) {
+                if (args[i] is int && parameters[i].Name.EndsWith("Id", System.StringComparison.OrdinalIgnoreCase) && (type == null || Member(type, parameters[i].Name) == null)) {
                     return (int)args[i];
                 }
             }

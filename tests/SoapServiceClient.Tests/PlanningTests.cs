@@ -37,6 +37,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
             Xunit.Assert.Equal(1L, this.Client.Release_Count(this.Credentials, 1, null));
             this.Client.Release_AddTestMapping(this.Credentials, 1, new RemoteReleaseTestCaseMapping { ReleaseId = releaseId, TestCaseId = 10 });
             this.Client.Release_AddTestMapping2(this.Credentials, 1, new RemoteReleaseTestCaseMapping[] { new RemoteReleaseTestCaseMapping { ReleaseId = releaseId, TestCaseId = 11 } });
+            this.Client.Release_AddTestMapping(this.Credentials, 1, new RemoteReleaseTestCaseMapping { ReleaseId = releaseId + 1, TestCaseId = 12 });
             Xunit.Assert.Equal(new string[] { "10", "11" }, Names(this.Client.Release_RetrieveTestMapping(this.Credentials, 1, releaseId), mapping => mapping.TestCaseId.ToString()));
         }
         
@@ -45,6 +46,7 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService.Tests {
             RemoteBuild first = this.Client.Build_Create(this.Credentials, new RemoteBuild { ProjectId = 1, ReleaseId = 4, Name = "Build 1" });
             this.Client.Build_Create(this.Credentials, new RemoteBuild { ProjectId = 1, ReleaseId = 4, Name = "Build 2" });
             this.Client.Build_Create(this.Credentials, new RemoteBuild { ProjectId = 2, ReleaseId = 9, Name = "Elsewhere" });
+            this.Client.Build_Create(this.Credentials, new RemoteBuild { ProjectId = 1, ReleaseId = 9, Name = "Other release" });
             RemoteBuild[] builds = this.Client.Build_RetrieveByReleaseId(this.Credentials, 1, 4, null, null, 1, 100);
             Xunit.Assert.Equal(new string[] { "Build 1", "Build 2" }, Names(builds, build => build.Name));
             Xunit.Assert.All(builds, build => Xunit.Assert.Equal(4, build.ReleaseId));
