@@ -151,15 +151,16 @@ namespace Branonor.SpiraTest.DataSyncService.SpiraSoapService {
                 System.Collections.Generic.List<object> sent = Sent(parameters, args);
                 System.Type made = sent.Count == 0 && (reply == typeof(void) || reply == typeof(int) || reply == typeof(long)) ? Made(family, word, verb) : null;
                 object one = made == null ? null : Fill(System.Activator.CreateInstance(made), parameters, args);
-                if (one != null && (OwnId(made) == null || OwnId(made).GetValue(one) == null)) {
+                if (one != null && OwnId(made)?.GetValue(one) == null) {
                     sent.Add(one);
                 }
                 byte[] data = (byte[])System.Array.Find(args, a => a is byte[]);
                 foreach (object each in sent) {
                     this.Keep(each, data);
                 }
-                if ((reply == typeof(int) || reply == typeof(long)) && sent.Count > 0 && OwnId(sent[0].GetType()) != null) {
-                    return System.Convert.ChangeType(OwnId(sent[0].GetType()).GetValue(sent[0]), reply);
+                object firstId = (reply == typeof(int) || reply == typeof(long)) && sent.Count > 0 ? OwnId(sent[0].GetType())?.GetValue(sent[0]) : null;
+                if (firstId != null) {
+                    return System.Convert.ChangeType(firstId, reply);
                 }
                 return Reply(reply, sent.FindAll(item.IsInstanceOfType), false);
             }
